@@ -84,5 +84,57 @@ namespace DravaZa
         [DispId(1745027074)]
         public virtual extern void let_RootFolder(
             [MarshalAs(UnmanagedType.Struct), In] object p0);
+
+        /// <summary>
+        /// The control's events; the runtime implements each by handing the subscription to
+        /// __FolderTreeview_EventProvider.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_ClickEventHandler Click;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_CollapseEventHandler Collapse;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_DblClickEventHandler DblClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_EnumContentsProcEventHandler EnumContentsProc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_ExpandEventHandler Expand;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_FolderClickEventHandler FolderClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_FolderUpdateEventHandler FolderUpdate;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_HScrollEventHandler HScroll;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_KeyDownEventHandler KeyDown;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_KeyPressEventHandler KeyPress;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_KeyUpEventHandler KeyUp;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_MouseDownEventHandler MouseDown;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_MouseMoveEventHandler MouseMove;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_MouseUpEventHandler MouseUp;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_SelectionChangeEventHandler SelectionChange;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __FolderTreeview_VScrollEventHandler VScroll;
     }
 }

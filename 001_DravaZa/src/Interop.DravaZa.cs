@@ -138,6 +138,13 @@ namespace DravaZa
         int get_AttributesEx([In, Out, Optional, DefaultParameterValue(-1)] ref int dwSpecifiedAttribs);
     }
     /// <summary>
+    /// The coclass interface of FolderClass: it shares the Guid of _Folder and adds no members.
+    /// </summary>
+    [ComImport, Guid("7837D980-204B-4763-9361-361D77E02087"), CoClass(typeof(FolderClass))]
+    public interface Folder : _Folder
+    {
+    }
+    /// <summary>
     /// Control's dispatch interface. Properties declared with let_ take their value as a VARIANT,
     /// so a caller may pass a path string or a Folder.
     /// </summary>
@@ -178,6 +185,14 @@ namespace DravaZa
         void let_SelectedFolder([In, MarshalAs(UnmanagedType.Struct)] object p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
         void let_RootFolder([In, MarshalAs(UnmanagedType.Struct)] object p0);
+    }
+    /// <summary>
+    /// The coclass interface of FolderTreeviewClass: the control's dispatch interface together with
+    /// its events as .NET events.
+    /// </summary>
+    [ComImport, Guid("9D196968-28E3-11D3-AAE5-00A04B04B698"), CoClass(typeof(FolderTreeviewClass))]
+    public interface FolderTreeview : _FolderTreeview, __FolderTreeview_Event
+    {
     }
     /// <summary>
     /// Outgoing event interface, declared as pure IDispatch. Events arrive by DispId, so each
@@ -247,6 +262,31 @@ namespace DravaZa
         void VScroll();
     }
     /// <summary>
+    /// The .NET events of the control, one for each method of __FolderTreeview. The runtime hands
+    /// every subscription to __FolderTreeview_EventProvider, which joins it to the control's
+    /// connection point.
+    /// </summary>
+    [ComEventInterface(typeof(__FolderTreeview), typeof(__FolderTreeview_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __FolderTreeview_Event
+    {
+        event __FolderTreeview_ClickEventHandler Click;
+        event __FolderTreeview_CollapseEventHandler Collapse;
+        event __FolderTreeview_DblClickEventHandler DblClick;
+        event __FolderTreeview_EnumContentsProcEventHandler EnumContentsProc;
+        event __FolderTreeview_ExpandEventHandler Expand;
+        event __FolderTreeview_FolderClickEventHandler FolderClick;
+        event __FolderTreeview_FolderUpdateEventHandler FolderUpdate;
+        event __FolderTreeview_HScrollEventHandler HScroll;
+        event __FolderTreeview_KeyDownEventHandler KeyDown;
+        event __FolderTreeview_KeyPressEventHandler KeyPress;
+        event __FolderTreeview_KeyUpEventHandler KeyUp;
+        event __FolderTreeview_MouseDownEventHandler MouseDown;
+        event __FolderTreeview_MouseMoveEventHandler MouseMove;
+        event __FolderTreeview_MouseUpEventHandler MouseUp;
+        event __FolderTreeview_SelectionChangeEventHandler SelectionChange;
+        event __FolderTreeview_VScrollEventHandler VScroll;
+    }
+    /// <summary>
     /// Hidden from COM because these delegates serve only the managed event wrappers. Each one must
     /// match its event's signature in __FolderTreeview.
     /// </summary>
@@ -256,4 +296,55 @@ namespace DravaZa
     public delegate void __FolderTreeview_CollapseEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref Folder Folder, [In, Out] ref bool PreCollapse, [In, Out] ref bool Cancel);
     [ComVisible(false)]
     public delegate void __FolderTreeview_DblClickEventHandler();
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_EnumContentsProcEventHandler([In, Out] ref int pidlAbsolute, [In, Out] ref int pidlRelative, [In, Out] ref bool DontFreePidls, [In, Out] ref bool Continue);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_ExpandEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref Folder Folder, [In, Out] ref bool PreExpand, [In, Out] ref bool Cancel);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_FolderClickEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref Folder Folder, [In, Out] ref ftvHitTestConstants Location);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_FolderUpdateEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FolderName, [In, Out] ref ftvFolderUpdateConstants EventID);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_HScrollEventHandler();
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_KeyDownEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_KeyPressEventHandler([In, Out] ref short KeyAscii);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_KeyUpEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_MouseDownEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_MouseMoveEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_MouseUpEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float x, [In, Out] ref float y);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_SelectionChangeEventHandler([In, Out, MarshalAs(UnmanagedType.Interface)] ref Folder Folder, [In, Out] ref bool PreChange, [In, Out] ref bool Cancel);
+    [ComVisible(false)]
+    public delegate void __FolderTreeview_VScrollEventHandler();
+    /// <summary>
+    /// The type library's enums. Only the members that this code names are declared.
+    /// </summary>
+    public enum ftvIconStyleConstants
+    {
+        ftvNormalIcon
+    }
+    public enum ftvCheckBoxesConstants
+    {
+    }
+    public enum ftvSpecialFolderConstants
+    {
+    }
+    public enum ftvAppearanceConstants
+    {
+    }
+    public enum ftvBorderStyleConstants
+    {
+    }
+    public enum ftvHitTestConstants
+    {
+    }
+    public enum ftvFolderUpdateConstants
+    {
+    }
 }

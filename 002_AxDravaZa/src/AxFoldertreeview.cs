@@ -7,6 +7,221 @@ namespace AxDravaZa
 //This class contains the wrapper code
 #pragma warning disable 1591
 
+/// <summary>
+/// The Windows Forms host of the folder-tree control. The control's events reach this class through
+/// an AxFolderTreeviewEventMulticaster connected to the control's __FolderTreeview connection point,
+/// and each becomes one of its .NET events.
+/// </summary>
+[System.Windows.Forms.AxHost.ClsidAttribute("{19b7f2d6-1610-11d3-bf30-1af820524153}")]
+public class AxFolderTreeview : System.Windows.Forms.AxHost
+{
+    
+    private DravaZa.FolderTreeview ocx;
+    
+    private AxFolderTreeviewEventMulticaster eventMulticaster;
+    
+    private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+    
+    public AxFolderTreeview() : 
+            base("19b7f2d6-1610-11d3-bf30-1af820524153")
+    {
+    }
+    
+    public event System.EventHandler ClickEvent;
+    
+    public event __FolderTreeview_CollapseEventHandler Collapse;
+    
+    public event System.EventHandler DblClick;
+    
+    public event __FolderTreeview_EnumContentsProcEventHandler EnumContentsProc;
+    
+    public event __FolderTreeview_ExpandEventHandler Expand;
+    
+    public event __FolderTreeview_FolderClickEventHandler FolderClick;
+    
+    public event __FolderTreeview_FolderUpdateEventHandler FolderUpdate;
+    
+    public event System.EventHandler HScroll;
+    
+    public event __FolderTreeview_KeyDownEventHandler KeyDownEvent;
+    
+    public event __FolderTreeview_KeyPressEventHandler KeyPressEvent;
+    
+    public event __FolderTreeview_KeyUpEventHandler KeyUpEvent;
+    
+    public event __FolderTreeview_MouseDownEventHandler MouseDownEvent;
+    
+    public event __FolderTreeview_MouseMoveEventHandler MouseMoveEvent;
+    
+    public event __FolderTreeview_MouseUpEventHandler MouseUpEvent;
+    
+    public event __FolderTreeview_SelectionChangeEventHandler SelectionChange;
+    
+    public event System.EventHandler VScroll;
+    
+    protected override void CreateSink()
+    {
+        try
+        {
+            this.eventMulticaster = new AxFolderTreeviewEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(DravaZa.__FolderTreeview));
+        }
+        catch (System.Exception)
+        {
+        }
+    }
+    
+    protected override void DetachSink()
+    {
+        try
+        {
+            this.cookie.Disconnect();
+        }
+        catch (System.Exception)
+        {
+        }
+    }
+    
+    protected override void AttachInterfaces()
+    {
+        try
+        {
+            this.ocx = ((DravaZa.FolderTreeview)(this.GetOcx()));
+        }
+        catch (System.Exception)
+        {
+        }
+    }
+    
+    internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+    {
+        if ((this.ClickEvent != null))
+        {
+            this.ClickEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnCollapse(object sender, __FolderTreeview_CollapseEvent e)
+    {
+        if ((this.Collapse != null))
+        {
+            this.Collapse(sender, e);
+        }
+    }
+    
+    internal void RaiseOnDblClick(object sender, System.EventArgs e)
+    {
+        if ((this.DblClick != null))
+        {
+            this.DblClick(sender, e);
+        }
+    }
+    
+    internal void RaiseOnEnumContentsProc(object sender, __FolderTreeview_EnumContentsProcEvent e)
+    {
+        if ((this.EnumContentsProc != null))
+        {
+            this.EnumContentsProc(sender, e);
+        }
+    }
+    
+    internal void RaiseOnExpand(object sender, __FolderTreeview_ExpandEvent e)
+    {
+        if ((this.Expand != null))
+        {
+            this.Expand(sender, e);
+        }
+    }
+    
+    internal void RaiseOnFolderClick(object sender, __FolderTreeview_FolderClickEvent e)
+    {
+        if ((this.FolderClick != null))
+        {
+            this.FolderClick(sender, e);
+        }
+    }
+    
+    internal void RaiseOnFolderUpdate(object sender, __FolderTreeview_FolderUpdateEvent e)
+    {
+        if ((this.FolderUpdate != null))
+        {
+            this.FolderUpdate(sender, e);
+        }
+    }
+    
+    internal void RaiseOnHScroll(object sender, System.EventArgs e)
+    {
+        if ((this.HScroll != null))
+        {
+            this.HScroll(sender, e);
+        }
+    }
+    
+    internal void RaiseOnKeyDownEvent(object sender, __FolderTreeview_KeyDownEvent e)
+    {
+        if ((this.KeyDownEvent != null))
+        {
+            this.KeyDownEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnKeyPressEvent(object sender, __FolderTreeview_KeyPressEvent e)
+    {
+        if ((this.KeyPressEvent != null))
+        {
+            this.KeyPressEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnKeyUpEvent(object sender, __FolderTreeview_KeyUpEvent e)
+    {
+        if ((this.KeyUpEvent != null))
+        {
+            this.KeyUpEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnMouseDownEvent(object sender, __FolderTreeview_MouseDownEvent e)
+    {
+        if ((this.MouseDownEvent != null))
+        {
+            this.MouseDownEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnMouseMoveEvent(object sender, __FolderTreeview_MouseMoveEvent e)
+    {
+        if ((this.MouseMoveEvent != null))
+        {
+            this.MouseMoveEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnMouseUpEvent(object sender, __FolderTreeview_MouseUpEvent e)
+    {
+        if ((this.MouseUpEvent != null))
+        {
+            this.MouseUpEvent(sender, e);
+        }
+    }
+    
+    internal void RaiseOnSelectionChange(object sender, __FolderTreeview_SelectionChangeEvent e)
+    {
+        if ((this.SelectionChange != null))
+        {
+            this.SelectionChange(sender, e);
+        }
+    }
+    
+    internal void RaiseOnVScroll(object sender, System.EventArgs e)
+    {
+        if ((this.VScroll != null))
+        {
+            this.VScroll(sender, e);
+        }
+    }
+}
+
 [ClassInterface(ClassInterfaceType.None)]
 public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
 {
