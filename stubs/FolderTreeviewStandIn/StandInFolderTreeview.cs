@@ -41,7 +41,7 @@ namespace FolderTreeviewStandIn
         public void let_SelectedFolder(object p0)
         {
             StandInFolder folder = p0 as StandInFolder ?? FolderAt(Path.Combine(root.FullPath, (string)p0));
-            if (folder != root && !folder.FullPath.StartsWith(root.FullPath + Path.DirectorySeparatorChar))
+            if (folder != root && !folder.FullPath.StartsWith(root.FullPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar))
                 throw new ArgumentException(folder.FullPath + " is not in the tree under " + root.FullPath);
             TwoStepChange((__FolderTreeview sink, ref Folder f, ref bool pre, ref bool cancel) => sink.SelectionChange(ref f, ref pre, ref cancel),
                 folder, () => selected = folder);
@@ -57,7 +57,10 @@ namespace FolderTreeviewStandIn
         /// </summary>
         public StandInFolder FolderAt(string path)
         {
-            path = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar);
+            // A file-system root keeps its separator: trimmed, "/" would name no directory.
+            path = Path.GetFullPath(path);
+            if (path.Length > Path.GetPathRoot(path).Length)
+                path = path.TrimEnd(Path.DirectorySeparatorChar);
             if (!Directory.Exists(path))
                 throw new DirectoryNotFoundException(path);
             StandInFolder folder;
