@@ -240,7 +240,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
     /// <summary>
     /// Events without ref parameters get a fresh EventArgs and return nothing to the control.
     /// </summary>
-    public virtual new void Click()
+    public virtual void Click()
     {
         System.EventArgs e = new System.EventArgs();
         parent.RaiseOnClickEvent(parent, e);
@@ -252,7 +252,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
     /// control's values and the control sees whatever the last handler left. Dropping a write-back
     /// makes that value read-only from the host's side.
     /// </summary>
-    public virtual new void Collapse(ref DravaZa.Folder folder, ref bool preCollapse, ref bool cancel)
+    public virtual void Collapse(ref DravaZa.Folder folder, ref bool preCollapse, ref bool cancel)
     {
         __FolderTreeview_CollapseEvent e = new __FolderTreeview_CollapseEvent(folder, preCollapse, cancel);
         // The write-back below runs only after RaiseOnCollapse returns, so a cancel set by any
@@ -264,13 +264,13 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         cancel = e.cancel;
     }
     
-    public virtual new void DblClick()
+    public virtual void DblClick()
     {
         System.EventArgs e = new System.EventArgs();
         parent.RaiseOnDblClick(parent, e);
     }
     
-    public virtual new void EnumContentsProc(ref int pidlAbsolute, ref int pidlRelative, ref bool dontFreePidls, ref bool @continue)
+    public virtual void EnumContentsProc(ref int pidlAbsolute, ref int pidlRelative, ref bool dontFreePidls, ref bool @continue)
     {
         __FolderTreeview_EnumContentsProcEvent e = new __FolderTreeview_EnumContentsProcEvent(pidlAbsolute, pidlRelative, dontFreePidls, @continue);
         parent.RaiseOnEnumContentsProc(parent, e);
@@ -280,7 +280,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         @continue = e.@continue;
     }
     
-    public virtual new void Expand(ref DravaZa.Folder folder, ref bool preExpand, ref bool cancel)
+    public virtual void Expand(ref DravaZa.Folder folder, ref bool preExpand, ref bool cancel)
     {
         __FolderTreeview_ExpandEvent e = new __FolderTreeview_ExpandEvent(folder, preExpand, cancel);
         parent.RaiseOnExpand(parent, e);
@@ -289,7 +289,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         cancel = e.cancel;
     }
     
-    public virtual new void FolderClick(ref DravaZa.Folder folder, ref DravaZa.ftvHitTestConstants location)
+    public virtual void FolderClick(ref DravaZa.Folder folder, ref DravaZa.ftvHitTestConstants location)
     {
         __FolderTreeview_FolderClickEvent e = new __FolderTreeview_FolderClickEvent(folder, location);
         parent.RaiseOnFolderClick(parent, e);
@@ -297,7 +297,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         location = e.location;
     }
     
-    public virtual new void FolderUpdate(ref string folderName, ref DravaZa.ftvFolderUpdateConstants eventID)
+    public virtual void FolderUpdate(ref string folderName, ref DravaZa.ftvFolderUpdateConstants eventID)
     {
         __FolderTreeview_FolderUpdateEvent e = new __FolderTreeview_FolderUpdateEvent(folderName, eventID);
         parent.RaiseOnFolderUpdate(parent, e);
@@ -305,7 +305,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         eventID = e.eventID;
     }
     
-    public virtual new void HScroll()
+    public virtual void HScroll()
     {
         System.EventArgs e = new System.EventArgs();
         parent.RaiseOnHScroll(parent, e);
@@ -315,7 +315,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
     /// keyCode and shift are copied back after the handlers run, so a handler that changes keyCode
     /// alters the value the control continues with.
     /// </summary>
-    public virtual new void KeyDown(ref short keyCode, ref short shift)
+    public virtual void KeyDown(ref short keyCode, ref short shift)
     {
         __FolderTreeview_KeyDownEvent e = new __FolderTreeview_KeyDownEvent(keyCode, shift);
         parent.RaiseOnKeyDownEvent(parent, e);
@@ -327,14 +327,14 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
     /// keyAscii is returned the same way as keyCode, so a handler can replace the character the
     /// control receives.
     /// </summary>
-    public virtual new void KeyPress(ref short keyAscii)
+    public virtual void KeyPress(ref short keyAscii)
     {
         __FolderTreeview_KeyPressEvent e = new __FolderTreeview_KeyPressEvent(keyAscii);
         parent.RaiseOnKeyPressEvent(parent, e);
         keyAscii = e.keyAscii;
     }
     
-    public virtual new void KeyUp(ref short keyCode, ref short shift)
+    public virtual void KeyUp(ref short keyCode, ref short shift)
     {
         __FolderTreeview_KeyUpEvent e = new __FolderTreeview_KeyUpEvent(keyCode, shift);
         parent.RaiseOnKeyUpEvent(parent, e);
@@ -346,7 +346,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
     /// The mouse events return button, shift, x and y unchanged unless a handler edits them; x and
     /// y stay float throughout, so no rounding is added here.
     /// </summary>
-    public virtual new void MouseDown(ref short button, ref short shift, ref float x, ref float y)
+    public virtual void MouseDown(ref short button, ref short shift, ref float x, ref float y)
     {
         __FolderTreeview_MouseDownEvent e = new __FolderTreeview_MouseDownEvent(button, shift, x, y);
         parent.RaiseOnMouseDownEvent(parent, e);
@@ -356,7 +356,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         y = e.y;
     }
     
-    public virtual new void MouseMove(ref short button, ref short shift, ref float x, ref float y)
+    public virtual void MouseMove(ref short button, ref short shift, ref float x, ref float y)
     {
         __FolderTreeview_MouseMoveEvent e = new __FolderTreeview_MouseMoveEvent(button, shift, x, y);
         parent.RaiseOnMouseMoveEvent(parent, e);
@@ -366,7 +366,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         y = e.y;
     }
     
-    public virtual new void MouseUp(ref short button, ref short shift, ref float x, ref float y)
+    public virtual void MouseUp(ref short button, ref short shift, ref float x, ref float y)
     {
         __FolderTreeview_MouseUpEvent e = new __FolderTreeview_MouseUpEvent(button, shift, x, y);
         parent.RaiseOnMouseUpEvent(parent, e);
@@ -376,7 +376,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         y = e.y;
     }
     
-    public virtual new void SelectionChange(ref DravaZa.Folder folder, ref bool preChange, ref bool cancel)
+    public virtual void SelectionChange(ref DravaZa.Folder folder, ref bool preChange, ref bool cancel)
     {
         __FolderTreeview_SelectionChangeEvent e = new __FolderTreeview_SelectionChangeEvent(folder, preChange, cancel);
         parent.RaiseOnSelectionChange(parent, e);
@@ -385,7 +385,7 @@ public class AxFolderTreeviewEventMulticaster : DravaZa.__FolderTreeview
         cancel = e.cancel;
     }
     
-    public virtual new void VScroll()
+    public virtual void VScroll()
     {
         System.EventArgs e = new System.EventArgs();
         parent.RaiseOnVScroll(parent, e);
