@@ -89,11 +89,11 @@ namespace DravaZa
 		/// Arguments are passed by reference so a handler can change them and the component sees
 		/// the new values after the call returns.
 		/// </summary>
-		public void Collapse(ref global::DravaZa.Folder a, ref bool b, ref bool c)
+		public void Collapse(ref global::DravaZa.Folder Folder, ref bool PreCollapse, ref bool Cancel)
 		{
 			if (m_CollapseDelegate != null)
 			{
-				m_CollapseDelegate(ref a, ref b, ref c);
+				m_CollapseDelegate(ref Folder, ref PreCollapse, ref Cancel);
 			}
 		}
 
@@ -108,27 +108,27 @@ namespace DravaZa
 		/// <summary>
 		/// When no handler is attached, the ref arguments come back to the component unchanged.
 		/// </summary>
-		public void EnumContentsProc(ref int a, ref int b, ref bool c, ref bool d)
+		public void EnumContentsProc(ref int pidlAbsolute, ref int pidlRelative, ref bool DontFreePidls, ref bool Continue)
 		{
 			if (m_EnumContentsProcDelegate != null)
 			{
-				m_EnumContentsProcDelegate(ref a, ref b, ref c, ref d);
+				m_EnumContentsProcDelegate(ref pidlAbsolute, ref pidlRelative, ref DontFreePidls, ref Continue);
 			}
 		}
 
-		public void Expand(ref global::DravaZa.Folder a, ref bool b, ref bool c)
+		public void Expand(ref global::DravaZa.Folder Folder, ref bool PreExpand, ref bool Cancel)
 		{
 			if (m_ExpandDelegate != null)
 			{
-				m_ExpandDelegate(ref a, ref b, ref c);
+				m_ExpandDelegate(ref Folder, ref PreExpand, ref Cancel);
 			}
 		}
 
-		public void FolderClick(ref global::DravaZa.Folder a, ref ftvHitTestConstants b)
+		public void FolderClick(ref global::DravaZa.Folder Folder, ref ftvHitTestConstants Location)
 		{
 			if (m_FolderClickDelegate != null)
 			{
-				m_FolderClickDelegate(ref a, ref b);
+				m_FolderClickDelegate(ref Folder, ref Location);
 			}
 		}
 
@@ -136,11 +136,11 @@ namespace DravaZa
 		/// The string is also by reference, so a handler that assigns it replaces the value the
 		/// component reads back.
 		/// </summary>
-		public void FolderUpdate(ref string a, ref ftvFolderUpdateConstants b)
+		public void FolderUpdate(ref string FolderName, ref ftvFolderUpdateConstants EventID)
 		{
 			if (m_FolderUpdateDelegate != null)
 			{
-				m_FolderUpdateDelegate(ref a, ref b);
+				m_FolderUpdateDelegate(ref FolderName, ref EventID);
 			}
 		}
 
@@ -152,59 +152,59 @@ namespace DravaZa
 			}
 		}
 
-		public void KeyDown(ref short a, ref short b)
+		public void KeyDown(ref short KeyCode, ref short Shift)
 		{
 			if (m_KeyDownDelegate != null)
 			{
-				m_KeyDownDelegate(ref a, ref b);
+				m_KeyDownDelegate(ref KeyCode, ref Shift);
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short KeyAscii)
 		{
 			if (m_KeyPressDelegate != null)
 			{
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref KeyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, ref short b)
+		public void KeyUp(ref short KeyCode, ref short Shift)
 		{
 			if (m_KeyUpDelegate != null)
 			{
-				m_KeyUpDelegate(ref a, ref b);
+				m_KeyUpDelegate(ref KeyCode, ref Shift);
 			}
 		}
 
-		public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+		public void MouseDown(ref short Button, ref short Shift, ref float x, ref float y)
 		{
 			if (m_MouseDownDelegate != null)
 			{
-				m_MouseDownDelegate(ref a, ref b, ref c, ref d);
+				m_MouseDownDelegate(ref Button, ref Shift, ref x, ref y);
 			}
 		}
 
-		public void MouseMove(ref short a, ref short b, ref float c, ref float d)
+		public void MouseMove(ref short Button, ref short Shift, ref float x, ref float y)
 		{
 			if (m_MouseMoveDelegate != null)
 			{
-				m_MouseMoveDelegate(ref a, ref b, ref c, ref d);
+				m_MouseMoveDelegate(ref Button, ref Shift, ref x, ref y);
 			}
 		}
 
-		public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+		public void MouseUp(ref short Button, ref short Shift, ref float x, ref float y)
 		{
 			if (m_MouseUpDelegate != null)
 			{
-				m_MouseUpDelegate(ref a, ref b, ref c, ref d);
+				m_MouseUpDelegate(ref Button, ref Shift, ref x, ref y);
 			}
 		}
 
-		public void SelectionChange(ref global::DravaZa.Folder a, ref bool b, ref bool c)
+		public void SelectionChange(ref global::DravaZa.Folder Folder, ref bool PreChange, ref bool Cancel)
 		{
 			if (m_SelectionChangeDelegate != null)
 			{
-				m_SelectionChangeDelegate(ref a, ref b, ref c);
+				m_SelectionChangeDelegate(ref Folder, ref PreChange, ref Cancel);
 			}
 		}
 
