@@ -60,12 +60,12 @@ namespace DravaZa
             // This is the IID of the event interface whose connection point is wanted. Every sink
             // helper passed to Advise must answer for this interface, or the control refuses the
             // connection.
-            Guid riid = new Guid(0x9d196969, 0x28e3, 0x11d3, 170, 0xe5, 0, 160, 0x4b, 4, 0xb6, 0x98);
+            Guid riid = typeof(__FolderTreeview).GUID;
             // This throws a COMException when the container has no connection point for this IID.
             // In that case m_ConnectionPoint stays null and no list is created, so the next
             // subscription tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Each time the connection point is acquired, the sink list starts fresh. Init runs
             // only while m_ConnectionPoint is null, which is at first use and again after the last
             // handler of any event has been removed.
