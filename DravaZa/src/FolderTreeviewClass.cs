@@ -1,4 +1,3 @@
-using stdole;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
